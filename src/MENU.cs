@@ -4,6 +4,10 @@ using UnityEngine;
 [System.Serializable]
 public partial class MENU : MonoBehaviour
 {
+	public bool isQuitButton, isQualityButtonFastest, isQualityButtonFantastic, isNewGameButton, isOptionsButton, isMainMenuButton;
+	public int LoadLevel;
+	public Camera camera1, camera2;
+	
 	public virtual void OnMouseEnter()
 	{
 	}
@@ -30,7 +34,7 @@ public partial class MENU : MonoBehaviour
 			{
 				if (isQualityButtonFantastic)
 				{
-					QualitySettings.currentLevel = QualityLevel.Fast;
+					QualitySettings.currentLevel = QualityLevel.Fantastic;
 				}
 				else
 				{
