@@ -61,8 +61,4 @@ public partial class MENU : MonoBehaviour
 			}
 		}
 	}
-	
-	public virtual void Main()
-	{
-	}
 }
